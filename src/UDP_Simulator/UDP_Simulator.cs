@@ -340,7 +340,7 @@ namespace UDP_Simulator
         /// copies, and Modules must stay below Config.
         /// </summary>
         internal static readonly
-            ConfigSimulator Config = new ConfigSimulator { udtp = udtp, uid = uid, Gid = Gid, Ip = Ip, Port = Port, Timeout = Timeout, Retry = Retry };
+            ConfigSimulator Config = new ConfigSimulator { udtp = udtp, uid = uid, Gid = Gid, Ip = Ip, Port = Port, Timeout = Timeout, Retry = Retry, PutRawData = PutRawData };
         /// <summary>
         /// Each key holds one simulator instance for the whole run, so its flag carries over
         /// between sends.
