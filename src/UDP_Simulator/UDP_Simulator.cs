@@ -370,8 +370,9 @@ namespace UDP_Simulator
             while (keep)
             {
                 Thread.Sleep(1);
-                // A key with no character is not handled and only leads to the next ReadKey.
-                if (key.KeyChar != 0)
+                // A key with no character, other than F1, is not handled and only leads to the next
+                // ReadKey.
+                if (key.KeyChar != 0 || key.Key == ConsoleKey.F1)
                 {
                     switch (key.Key)
                     {
