@@ -54,8 +54,8 @@ namespace UDP_Simulator
         }
 
         /// <summary>
-        /// The first reply whose frame is long enough to parse is returned. Null means nothing
-        /// usable arrived within _timeout milliseconds.
+        /// The first reply whose frame is long enough to parse and whose body is JSON is returned.
+        /// Null means nothing usable arrived within _timeout milliseconds.
         /// </summary>
         internal T2 SendReceive(byte[] bytes)
         {
@@ -96,8 +96,15 @@ namespace UDP_Simulator
                         // The reply is framed like the request, so the leading byte and the
                         // trailing 5 characters (CRC and end byte) are dropped. A 20-byte reply
                         // leaves the 14 characters from index 1 to 14.
-                        rst = JsonConvert.DeserializeObject<T2>(new string(charlist.GetRange(1, charlist.Count - 6).ToArray()));
-                        break;
+                        try
+                        {
+                            rst = JsonConvert.DeserializeObject<T2>(new string(charlist.GetRange(1, charlist.Count - 6).ToArray()));
+                            break;
+                        }
+                        catch (JsonException)
+                        {
+                            /* a body that is not JSON is skipped like a short reply */
+                        }
                     }
                 }
                 Thread.Sleep(1);
@@ -294,7 +301,7 @@ namespace UDP_Simulator
                     for (var i = 0; i < s.Length; i++)
                     {
                         if (!string.IsNullOrEmpty(s[i])) continue;
-                        s[i] = _random.Next(0, 15).ToString("X");
+                        s[i] = _random.Next(0, 16).ToString("X");
                     }
                     _gid = string.Join(string.Empty, s);
                 }

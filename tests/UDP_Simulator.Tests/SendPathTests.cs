@@ -22,7 +22,7 @@ namespace UDP_Simulator.Tests
 
         /// <summary>
         /// Plays the data server on the configured port. For the n-th frame it gets, reply gives
-        /// the pid to echo, or null to stay silent.
+        /// the pid to echo, or null to stay silent. A given body is sent in place of the JSON.
         /// </summary>
         private sealed class Responder : IDisposable
         {
@@ -31,7 +31,7 @@ namespace UDP_Simulator.Tests
             private readonly CancellationTokenSource _stop = new CancellationTokenSource();
             private readonly Task _loop;
 
-            public Responder(Func<JObject, int, int?> reply)
+            public Responder(Func<JObject, int, int?> reply, string body = null)
             {
                 _loop = Task.Run(async () =>
                 {
@@ -52,6 +52,7 @@ namespace UDP_Simulator.Tests
                             if (pid == null) continue;
                             var json = $"{{\"fmt\":\"js\",\"sv\":\"1.0\",\"gid\":\"{request["gid"]}\",\"pid\":{pid}," +
                                        $"\"st\":\"{AbsoluteTime.DateTimeToAbsSec(St):X}\",\"data\":{{\"ok\":1}}}}";
+                            json = body ?? json;
                             var bytes = Encoding.ASCII.GetBytes($"\u0001{json}{Crc(json)}\u0004");
                             await _server.SendAsync(bytes, received.RemoteEndPoint);
                         }
@@ -140,11 +141,13 @@ namespace UDP_Simulator.Tests
         }
 
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void SendFailsAfterRetryAttemptsOnAnotherPidOrSilence(bool otherPid)
+        [InlineData("other pid")]
+        [InlineData("silence")]
+        [InlineData("not JSON")]
+        public void SendFailsAfterRetryAttemptsOnAnotherPidSilenceOrAReplyThatIsNotJson(string reply)
         {
-            using var responder = new Responder((request, n) => otherPid ? (int)request["pid"] + 1 : null);
+            using var responder = new Responder((request, n) => reply == "silence" ? null : (int)request["pid"] + 1,
+                reply == "not JSON" ? "server busy" : null);
             Assert.False(AppConfig.Modules['6'].SendData());
             Assert.Equal(AppConfig.Retry, responder.Frames.Count);
         }
