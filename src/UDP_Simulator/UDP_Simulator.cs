@@ -57,9 +57,9 @@ namespace UDP_Simulator
         /// The first reply whose frame is long enough to parse and whose body is JSON is returned.
         /// Null means nothing usable arrived within _timeout milliseconds.
         /// </summary>
-        internal T2 SendReceive(byte[] bytes)
+        internal ServerReply SendReceive(byte[] bytes)
         {
-            T2 rst = null;
+            ServerReply rst = null;
             int tick = Environment.TickCount;
 
             int ret;
@@ -98,7 +98,7 @@ namespace UDP_Simulator
                         // leaves the 14 characters from index 1 to 14.
                         try
                         {
-                            rst = JsonConvert.DeserializeObject<T2>(new string(charlist.GetRange(1, charlist.Count - 6).ToArray()));
+                            rst = JsonConvert.DeserializeObject<ServerReply>(new string(charlist.GetRange(1, charlist.Count - 6).ToArray()));
                             break;
                         }
                         catch (JsonException)
@@ -424,7 +424,7 @@ namespace UDP_Simulator
     /// This is the reply shape read by SendReceive. Pid is compared with the sent flag, St holds
     /// hex seconds, and Data is printed as-is.
     /// </summary>
-    public class T2
+    public class ServerReply
     {
         public string Fmt { get; set; }
         public string Sv { get; set; }

@@ -1,5 +1,5 @@
 // Stand-in for the devices' data server, which is not this project's: it answers each good
-// frame on 127.0.0.1 with the reply shape that the simulator reads (T2), and nothing more.
+// frame on 127.0.0.1 with the reply shape that the simulator reads (ServerReply), and nothing more.
 using System;
 using System.Configuration;
 using System.Globalization;
