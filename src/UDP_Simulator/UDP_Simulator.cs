@@ -14,7 +14,7 @@ namespace UDP_Simulator
 {
     public abstract class UdpSimulator
     {
-        internal int flag;
+        internal int _pid;
         private readonly UdpClient udpClient = new UdpClient();
         internal string _udpData;
         internal string _ip;
@@ -138,8 +138,8 @@ namespace UDP_Simulator
             var rst = SendReceive(PreparingData());
             if (rst == null) return false;
             // A reply counts only if it echoes the pid that was just sent, which is the current
-            // flag.
-            if (rst.Pid != flag) return false;
+            // _pid.
+            if (rst.Pid != _pid) return false;
             try
             {
                 // St is read as hex seconds. If it is missing or malformed, sst stays empty and
@@ -160,8 +160,8 @@ namespace UDP_Simulator
                     GetType().Name.Replace("_Simulator", string.Empty).PadRight(15),
                     rst.Pid, rst.Gid, rst.Data.ToString().Replace("\r", string.Empty).Replace("\n", string.Empty), sst);
             //自增Pid 1>255
-            if (flag < 255) flag++;
-            else if (flag >= 225) flag = 1;
+            if (_pid < 255) _pid++;
+            else if (_pid >= 225) _pid = 1;
             return true;
         }
 
@@ -173,7 +173,7 @@ namespace UDP_Simulator
             // characters, which drops the old CRC and end byte. The first slice comes from updReg
             // and the second from _udpData, so only the outer GenSensorId call can fill a sid that
             // sits after "data".
-            var data = GenSensorId(updReg.Substring(1, _udpData.IndexOf("pid") + 4) + flag + "," +
+            var data = GenSensorId(updReg.Substring(1, _udpData.IndexOf("pid") + 4) + _pid + "," +
                                    _udpData.Substring(_udpData.IndexOf("data") - 1, _udpData.Length - 5 - _udpData.IndexOf("data") + 1));
 
             var bytes = Encoding.ASCII.GetBytes(data);
@@ -349,7 +349,7 @@ namespace UDP_Simulator
         internal static readonly
             ConfigSimulator Config = new ConfigSimulator { udtp = udtp, uid = uid, Gid = Gid, Ip = Ip, Port = Port, Timeout = Timeout, Retry = Retry, PutRawData = PutRawData };
         /// <summary>
-        /// Each key holds one simulator instance for the whole run, so its flag carries over
+        /// Each key holds one simulator instance for the whole run, so its _pid carries over
         /// between sends.
         /// </summary>
         internal static readonly Dictionary<char, UdpSimulator>
@@ -421,7 +421,7 @@ namespace UDP_Simulator
     } 
 
     /// <summary>
-    /// This is the reply shape read by SendReceive. Pid is compared with the sent flag, St holds
+    /// This is the reply shape read by SendReceive. Pid is compared with the sent _pid, St holds
     /// hex seconds, and Data is printed as-is.
     /// </summary>
     public class ServerReply

@@ -111,7 +111,7 @@ namespace UDP_Simulator.Tests
         public void KeySendsItsFrameAndPrintsTheReply(char key)
         {
             var simulator = AppConfig.Modules[key];
-            var pid = simulator.flag;
+            var pid = simulator._pid;
             var stdout = Console.Out;
             var output = new StringWriter();
             using var responder = new Responder((request, n) => (int)request["pid"]);
