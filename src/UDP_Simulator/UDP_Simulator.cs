@@ -308,12 +308,11 @@ namespace UDP_Simulator
                 return _gid;
             }
         }
-        internal delegate void Func();
         /// <summary>
         /// The menu reads the static server and Gid values, so the Gid shown is the cached one that
         /// the simulators also use.
         /// </summary>
-        internal Func ShowMenu = () => Console.WriteLine("-----Choose to test-----\r\n\r\n" +
+        internal Action ShowMenu = () => Console.WriteLine("-----Choose to test-----\r\n\r\n" +
                                                          "Server:{0}:{1}    Gid:{2}\r\n" +
                                                          "\r\n" +
                                                          "[Esc] To quit.\r\n" +
