@@ -352,11 +352,11 @@ namespace UDP_Simulator
                 sendDatas.Add(btData);
             }
             // Stays false for a packet only when every attempt for it came back empty.
-            bool bReuslt = false;
+            bool bResult = false;
             foreach (var reqData in sendDatas)
             {
                 // Reset per packet so a success on the previous packet cannot count for this one.
-                bReuslt = false;
+                bResult = false;
                 // Each attempt resends the same bytes, so the checksum is never recomputed between
                 // retries.
                 for (int i = 0; i < _retry; i++)
@@ -368,12 +368,12 @@ namespace UDP_Simulator
                     // Prints the class name without "_Simulator", padded to 15 characters, and the
                     // reply's pid as at least three digits. For example, pid 15 prints as 015.
                     Console.WriteLine(" \t {0} reply:{1:d3} gid:{2}", GetType().Name.Replace("_Simulator", string.Empty).PadRight(15), reply.Pid, reply.Gid);
-                    bReuslt = true;
+                    bResult = true;
                     break;
                 }
                 // Stops at the first packet that exhausts its retries. Packets after it are never
                 // sent.
-                if (false == bReuslt)
+                if (false == bResult)
                     return false;
 
             }
