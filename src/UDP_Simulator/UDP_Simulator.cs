@@ -183,8 +183,7 @@ namespace UDP_Simulator
             var crcstr = $"{crc:X4}";
 
             var bufstr = "\u0001" + data + crcstr + "\u0004";
-            var buf = Encoding.ASCII.GetBytes(bufstr);
-            return buf;
+            return Encoding.ASCII.GetBytes(bufstr);
         }
     }
 
